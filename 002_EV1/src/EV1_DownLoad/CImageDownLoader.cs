@@ -546,6 +546,19 @@ namespace Evnevo.EV1
 
         public void GetSyohyoData(SyohyoData.DsSyohyo ds)
         {
+            try
+            {
+                string syohyoFilePath = Path.Combine(GetDownloadPath(this.GetDownloadBasePath()), CComDef.C_DOWNLOAD_DSSYOHYO_FILE);
+                if (File.Exists(syohyoFilePath))
+                {
+                    ds.Clear();
+                    ds.ReadXml(syohyoFilePath);
+                }
+            }
+            catch (Exception ex)
+            {
+                CLog.Instance.OutErrorMsg(System.Reflection.MethodBase.GetCurrentMethod().Name, ex);
+            }
         }
 
         /// <summary>
