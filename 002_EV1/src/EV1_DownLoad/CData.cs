@@ -39,8 +39,8 @@ namespace Evnevo.EV1
         /// <summary>ビューア（メイン画面）</summary>
         public Form Viewer { get; set; }
 
-        /// <summary>ダウンロード中</summary>
         private volatile bool _downloading;
+        /// <summary>ダウンロード中</summary>
         public bool Downloading { get { return _downloading; } set { _downloading = value; } }
 
         /// <summary>証憑データ</summary>
