@@ -142,18 +142,14 @@ namespace Evnevo.VCAM.ComInterface
         public KCAMErrCode DownloadNotattachImage(string token, int cCode, int pattern, string nendoId, List<string> uuids, List<NendoUuid> nendoUuids,
                                                   int kakunoFlag, string path, int maxGetFileData, out EvidenceImage[] arrayImage, out string message)
         {
-            List<EvidenceImage> list;
-            KCAMErrCode ret = Download(token, cCode, pattern, nendoId, uuids, nendoUuids, path, maxGetFileData, out list, out message);
-            arrayImage = list == null ? null : list.ToArray();
+            KCAMErrCode ret = Download(token, cCode, pattern, nendoId, uuids, nendoUuids, path, maxGetFileData, out arrayImage, out message);
             return ret;
         }
 
         public KCAMErrCode DownloadNotattachImageEx(string token, int cCode, int pattern, string nendoId, List<string> uuids,
                                                     string path, int maxGetFileData, out EvidenceImageEx[] arrayImage, out string message)
         {
-            List<EvidenceImage> list;
-            KCAMErrCode ret = Download(token, cCode, pattern, nendoId, uuids, null, path, maxGetFileData, out list, out message);
-            arrayImage = list == null ? null : list.Select(img => new EvidenceImageEx { Uuid = img.Uuid, FileName = img.FileName, EviNo = img.EviNo, Edited = img.Edited }).ToArray();
+            KCAMErrCode ret = Download(token, cCode, pattern, nendoId, uuids, null, path, maxGetFileData, out arrayImage, out message);
             return ret;
         }
 
@@ -188,20 +184,23 @@ namespace Evnevo.VCAM.ComInterface
             }
 
             string person1 = ReadPerson(company1);
-            if (renkeiCheck == 1 && person1 != ReadPerson(company2))
+            string person2 = ReadPerson(company2);
+            if (renkeiCheck == 1 && person1 != person2)
             {
                 File.WriteAllText(Path.Combine(company2, "person.txt"), person1);
+                person2 = person1;
                 status = 1;
             }
-            result = person1 != "" && person1 == ReadPerson(company2) ? 1 : 0;
+            result = person1 != "" && person1 == person2 ? 1 : 0;
             return ret;
         }
 
         public KCAMErrCode ReplaceNendoID(string token, int renkeiInternalCode, string srcNendoId, string dstNendoId, out int result, out string message)
         {
             result = 0;
-            string year;
-            KCAMErrCode ret = Year(token, renkeiInternalCode, srcNendoId, out year, out message);
+            string company, year = null;
+            KCAMErrCode ret = Company(token, renkeiInternalCode, out company, out message);
+            if (ret == KCAMErrCode.EV1_SUCCEEDED) ret = Year(company, srcNendoId, out year, out message);
             if (ret != KCAMErrCode.EV1_SUCCEEDED) return ret;
 
             string dst = Path.Combine(Path.GetDirectoryName(year), dstNendoId);
@@ -221,7 +220,7 @@ namespace Evnevo.VCAM.ComInterface
             if (ret != KCAMErrCode.EV1_SUCCEEDED) return ret;
 
             arrayNendo = Directory.GetDirectories(company).OrderBy(d => d)
-                .Select(d => new NendoLinkImage { NendoId = Path.GetFileName(d), Count = Evidence(d).Count }).ToArray();
+                .Select(d => new NendoLinkImage { NendoId = Path.GetFileName(d), Count = Evidence<EvidenceImage>(d).Count }).ToArray();
             return ret;
         }
 
@@ -233,7 +232,7 @@ namespace Evnevo.VCAM.ComInterface
             KCAMErrCode ret = Company(token, cCode, out company, out message);
             if (ret != KCAMErrCode.EV1_SUCCEEDED) return ret;
 
-            count = Directory.GetDirectories(company).Sum(d => Evidence(d).Count(img => img.Edited == 1));
+            count = Directory.GetDirectories(company).Sum(d => Evidence<EvidenceImage>(d).Count(img => img.Edited == 1));
             File.AppendAllText(Path.Combine(company, "invoice.txt"), DateTime.Now.ToString("yyyyMMddHHmmss") + "," + count + Environment.NewLine);
             result = count > 0;
             return ret;
@@ -241,37 +240,37 @@ namespace Evnevo.VCAM.ComInterface
 
         #region Private
 
-        private KCAMErrCode Download(string token, int cCode, int pattern, string nendoId, List<string> uuids, List<NendoUuid> nendoUuids,
-                                     string path, int maxGetFileData, out List<EvidenceImage> list, out string message)
+        private KCAMErrCode Download<T>(string token, int cCode, int pattern, string nendoId, List<string> uuids, List<NendoUuid> nendoUuids,
+                                        string path, int maxGetFileData, out T[] arrayImage, out string message) where T : EvidenceImage, new()
         {
-            list = null;
+            arrayImage = null;
             string company;
             KCAMErrCode ret = Company(token, cCode, out company, out message);
             if (ret != KCAMErrCode.EV1_SUCCEEDED) return ret;
 
             // PTN5は年度・UUIDの組で、他は年度の中のUUID（なければ全部）で選ぶ
-            List<KeyValuePair<string, EvidenceImage>> found = new List<KeyValuePair<string, EvidenceImage>>();
+            List<KeyValuePair<string, T>> found = new List<KeyValuePair<string, T>>();
             if (pattern == PTN5)
             {
                 foreach (NendoUuid pair in nendoUuids ?? new List<NendoUuid>())
                 {
                     string year = Path.Combine(company, pair.NendoId ?? "");
-                    found.AddRange(Directory.Exists(year) ? Evidence(year).Where(img => img.Uuid == pair.Uuid).Select(img => new KeyValuePair<string, EvidenceImage>(year, img)) : new KeyValuePair<string, EvidenceImage>[0]);
+                    found.AddRange(Directory.Exists(year) ? Evidence<T>(year).Where(img => img.Uuid == pair.Uuid).Select(img => new KeyValuePair<string, T>(year, img)) : new KeyValuePair<string, T>[0]);
                 }
             }
             else
             {
                 string year;
-                ret = Year(token, cCode, nendoId, out year, out message);
+                ret = Year(company, nendoId, out year, out message);
                 if (ret != KCAMErrCode.EV1_SUCCEEDED) return ret;
-                found.AddRange(Evidence(year).Where(img => uuids == null || uuids.Count == 0 || uuids.Contains(img.Uuid)).Select(img => new KeyValuePair<string, EvidenceImage>(year, img)));
+                found.AddRange(Evidence<T>(year).Where(img => uuids == null || uuids.Count == 0 || uuids.Contains(img.Uuid)).Select(img => new KeyValuePair<string, T>(year, img)));
             }
             if (maxGetFileData > 0) found = found.Take(maxGetFileData).ToList();
 
             try
             {
                 Directory.CreateDirectory(path);
-                foreach (KeyValuePair<string, EvidenceImage> item in found)
+                foreach (KeyValuePair<string, T> item in found)
                 {
                     File.Copy(Path.Combine(item.Key, item.Value.FileName), Path.Combine(path, item.Value.FileName), true);
                 }
@@ -280,21 +279,21 @@ namespace Evnevo.VCAM.ComInterface
             {
                 return Fail(KCAMErrCode.EV1_FILE_DOWNLOAD_NG, ex.Message, out message);
             }
-            list = found.Select(item => item.Value).ToList();
+            arrayImage = found.Select(item => item.Value).ToArray();
             return ret;
         }
 
         /// <summary>年度フォルダーの証拠（index.txtの番号・捺印済みフラグ付き）</summary>
-        private static List<EvidenceImage> Evidence(string year)
+        private static List<T> Evidence<T>(string year) where T : EvidenceImage, new()
         {
             Dictionary<string, string[]> index = ReadLines(Path.Combine(year, "index.txt")).Where(l => l.Length >= 3).ToDictionary(l => l[0]);
-            List<EvidenceImage> list = new List<EvidenceImage>();
+            List<T> list = new List<T>();
             foreach (string file in Directory.GetFiles(year).Select(Path.GetFileName).Where(f => f.Contains("_")).OrderBy(f => f))
             {
                 string uuid = file.Substring(0, file.IndexOf('_'));
                 string[] entry;
                 bool known = index.TryGetValue(uuid, out entry);
-                list.Add(new EvidenceImage { Uuid = uuid, FileName = file, EviNo = known ? int.Parse(entry[1]) : 0, Edited = known ? int.Parse(entry[2]) : 0 });
+                list.Add(new T { Uuid = uuid, FileName = file, EviNo = known ? int.Parse(entry[1]) : 0, Edited = known ? int.Parse(entry[2]) : 0 });
             }
             return list;
         }
@@ -312,15 +311,12 @@ namespace Evnevo.VCAM.ComInterface
             return KCAMErrCode.EV1_SUCCEEDED;
         }
 
-        private KCAMErrCode Year(string token, int code, string nendoId, out string year, out string message)
+        private static KCAMErrCode Year(string company, string nendoId, out string year, out string message)
         {
-            year = null;
-            string company;
-            KCAMErrCode ret = Company(token, code, out company, out message);
-            if (ret != KCAMErrCode.EV1_SUCCEEDED) return ret;
             year = Path.Combine(company, nendoId ?? "");
             if (string.IsNullOrEmpty(nendoId) || !Directory.Exists(year)) return Fail(KCAMErrCode.EV1_PARAM_NG, "unknown year: " + nendoId, out message);
-            return ret;
+            message = "";
+            return KCAMErrCode.EV1_SUCCEEDED;
         }
 
         private static string ReadPerson(string company)
