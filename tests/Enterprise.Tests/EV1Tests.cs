@@ -224,6 +224,9 @@ namespace Enterprise.Tests
             Assert.Equal(JPG, images.Single().Uuid);
             Assert.NotNull(Registration(JPG));
             Assert.False(CData.Instance.Downloading);
+
+            // PTN3にUUIDがないと作業スレッドで例外になる：プロセスを落とさずエラーで返す
+            Assert.Equal(KCAMErrCode.EV1_FILE_DOWNLOAD_NG, _downloader.DoDownloadPatternEx(E_DOWN_PATTERN.PTN3, new Guid(NENDO), null, _viewer, 0, out images));
         }
 
         [Fact]
@@ -236,6 +239,8 @@ namespace Enterprise.Tests
             Assert.Empty(CData.Instance.DsSyohyo.DaImage.Rows);
 
             CData.Instance.Downloading = false;
+            // .NETのデバッグ時と同じく、別スレッドからの画面操作を例外にする
+            Control.CheckForIllegalCrossThreadCalls = true;
             Assert.Equal(KCAMErrCode.EV1_SUCCEEDED, _downloader.DoDownloadPatternEx2(E_DOWN_PATTERN.PTN1, new Guid(NENDO), new[] { new Guid(STAMPED) }, _viewer, 0, out images));
             Assert.Equal(STAMPED, images.Single().Uuid);
             Assert.Single(CData.Instance.DsSyohyo.LinkData.Rows);

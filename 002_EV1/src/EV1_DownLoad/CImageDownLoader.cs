@@ -658,15 +658,19 @@ namespace Evnevo.EV1
                 if (((CData.Instance.StartMode == E_START_MODE.VIEWER) || (CData.Instance.StartMode == E_START_MODE.REFER))
                     & (downloadngMgsg == true))
                 {
-                    _execForm = new FExecute(CComDef.C_MSG_DOWNLOADING);
-                    _execForm.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-                    Point p = _data.Viewer.Location;
-                    p.X += _data.Viewer.Width / 2 - _execForm.Width / 2;
-                    p.Y += _data.Viewer.Height / 2 - _execForm.Height / 2;
-                    _execForm.Location = p;
-                    _execForm.TopMost = true;
-                    _execForm.Show(parent);
-                    _execForm.Refresh();
+                    //DoDownloadPatternEx2では作業スレッドから呼ばれるので、画面はビューアのスレッドで作る
+                    _data.Viewer.Invoke((MethodInvoker)delegate
+                    {
+                        _execForm = new FExecute(CComDef.C_MSG_DOWNLOADING);
+                        _execForm.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+                        Point p = _data.Viewer.Location;
+                        p.X += _data.Viewer.Width / 2 - _execForm.Width / 2;
+                        p.Y += _data.Viewer.Height / 2 - _execForm.Height / 2;
+                        _execForm.Location = p;
+                        _execForm.TopMost = true;
+                        _execForm.Show(parent);
+                        _execForm.Refresh();
+                    });
                 }
 
                 arrayImage = null;
@@ -674,49 +678,58 @@ namespace Evnevo.EV1
 
                 Thread worker = new Thread(new ThreadStart(() =>
                 {
-                    switch (pattern)
+                    try
                     {
-                        case E_DOWN_PATTERN.PTN1:
-                        case E_DOWN_PATTERN.PTN2:
-                        case E_DOWN_PATTERN.PTN3:
-                        case E_DOWN_PATTERN.PTN4:
-                        case E_DOWN_PATTERN.PTN7:
-                            string downloadTempParentPath = this.GetDownloadTempPath(this.GetDownloadBasePath());
-                            CCom.CreateDirectory(downloadTempParentPath, true);
+                        switch (pattern)
+                        {
+                            case E_DOWN_PATTERN.PTN1:
+                            case E_DOWN_PATTERN.PTN2:
+                            case E_DOWN_PATTERN.PTN3:
+                            case E_DOWN_PATTERN.PTN4:
+                            case E_DOWN_PATTERN.PTN7:
+                                string downloadTempParentPath = this.GetDownloadTempPath(this.GetDownloadBasePath());
+                                CCom.CreateDirectory(downloadTempParentPath, true);
 
-                            ret = _kc.DownloadNotattachImageEx(_token, _data.Uni_c_code, (int)pattern, nendoId.ToString("N"),
-                                                            this.GetAtringList(uuids), 
-                                                            downloadTempParentPath, maxGetFileData,
-                                                            out arrayTemp, out _kcErrMessage);
+                                ret = _kc.DownloadNotattachImageEx(_token, _data.Uni_c_code, (int)pattern, nendoId.ToString("N"),
+                                                                this.GetAtringList(uuids), 
+                                                                downloadTempParentPath, maxGetFileData,
+                                                                out arrayTemp, out _kcErrMessage);
 
-                            if (ret == KCAMErrCode.EV1_SUCCEEDED)
-                            {
-                                CCom.CopyFiles(downloadTempParentPath, downloadPath);
-                                SetImageInfo(arrayTemp);
-
-                                if (pattern == E_DOWN_PATTERN.PTN3)
+                                if (ret == KCAMErrCode.EV1_SUCCEEDED)
                                 {
-                                    foreach (Guid uuid in uuids)
-                                    {
-                                        bool bCheck = false;
-                                        foreach (EvidenceImageEx img in arrayTemp)
-                                        {
-                                            if (img.Uuid == uuid.ToString("N")) { bCheck = true; break; }
-                                        }
+                                    CCom.CopyFiles(downloadTempParentPath, downloadPath);
+                                    SetImageInfo(arrayTemp);
 
-                                        if (bCheck == false)
+                                    if (pattern == E_DOWN_PATTERN.PTN3)
+                                    {
+                                        foreach (Guid uuid in uuids)
                                         {
-                                            CCom.MakeDaImageDelete(_data.Uni_c_code, uuid.ToString("N"));
+                                            bool bCheck = false;
+                                            foreach (EvidenceImageEx img in arrayTemp)
+                                            {
+                                                if (img.Uuid == uuid.ToString("N")) { bCheck = true; break; }
+                                            }
+
+                                            if (bCheck == false)
+                                            {
+                                                CCom.MakeDaImageDelete(_data.Uni_c_code, uuid.ToString("N"));
+                                            }
                                         }
                                     }
                                 }
-                            }
 
-                            CCom.DeleteDirectory(downloadTempParentPath);
-                            break;
+                                CCom.DeleteDirectory(downloadTempParentPath);
+                                break;
+                        }
+
+                        CLog.Instance.Out(string.Format("[DownloadNotattachImageEx]pattern={0},ret={1}", (int)pattern, (int)ret));
                     }
-
-                    CLog.Instance.Out(string.Format("[DownloadNotattachImageEx]pattern={0},ret={1}", (int)pattern, (int)ret));
+                    catch (Exception ex)
+                    {
+                        //作業スレッドの例外はここで受けないとプロセスが終了する
+                        ret = KCAMErrCode.EV1_FILE_DOWNLOAD_NG;
+                        CLog.Instance.OutErrorMsg(System.Reflection.MethodBase.GetCurrentMethod().Name, ex);
+                    }
                 }));
 
                 worker.Start();
@@ -738,7 +751,7 @@ namespace Evnevo.EV1
                 if (((CData.Instance.StartMode == E_START_MODE.VIEWER) || (CData.Instance.StartMode == E_START_MODE.REFER)) & (downloadngMgsg == true))
                 {
                     //ﾀﾞｳﾝﾛｰﾄﾞ中画面を閉じる
-                    _execForm.Close();
+                    _data.Viewer.Invoke((MethodInvoker)delegate { _execForm.Close(); });
                 }
             }
 
