@@ -131,31 +131,31 @@ namespace Evnevo.EV1
         /// <param name="nendoUuids">年度・UUIDのリスト</param>
         /// <param name="parent">親ウィンドウ</param>
         /// <param name="arrayImage">戻り値配列</param>
-        /// <param name="downloadngMgsg">表示メッセージあり</param>
+        /// <param name="downloadingMsg">表示メッセージあり</param>
         /// <returns>証拠APエラーコード</returns>
-        public KCAMErrCode DoDownloadPattern(E_DOWN_PATTERN patern,
+        public KCAMErrCode DoDownloadPattern(E_DOWN_PATTERN pattern,
                                                 Guid nendoId, Guid[] uuids, List<NendoUuid> nendoUuids,
                                                 int kakunoFlag,
                                                 IWin32Window parent, int maxGetFileData,
-                                                out EvidenceImage[] arrayImage, bool downloadngMgsg = true)
+                                                out EvidenceImage[] arrayImage, bool downloadingMsg = true)
         {
-            CLog.Instance.Out(string.Format("[DoDownloadPattern]patern={0}, uuids={1}, nendoUuids={2}, kakunoFlag={3}", patern, (uuids == null ? 0 : uuids.Length), (nendoUuids == null ? 0 : nendoUuids.Count), kakunoFlag));
+            CLog.Instance.Out(string.Format("[DoDownloadPattern]patern={0}, uuids={1}, nendoUuids={2}, kakunoFlag={3}", pattern, (uuids == null ? 0 : uuids.Length), (nendoUuids == null ? 0 : nendoUuids.Count), kakunoFlag));
             arrayImage = null;
-            _kcErrCode = this.DownloadList(patern, nendoId, uuids, nendoUuids, 
+            _kcErrCode = this.DownloadList(pattern, nendoId, uuids, nendoUuids, 
                                             kakunoFlag,
-                                            parent, maxGetFileData, out arrayImage, downloadngMgsg);
+                                            parent, maxGetFileData, out arrayImage, downloadingMsg);
             return _kcErrCode;
         }
-        public KCAMErrCode DoDownloadPatternEx(E_DOWN_PATTERN patern,
+        public KCAMErrCode DoDownloadPatternEx(E_DOWN_PATTERN pattern,
                                                 Guid nendoId, Guid[] uuids,
                                                 IWin32Window parent, int maxGetFileData,
-                                                out EvidenceImageEx[] arrayImage, bool downloadngMgsg = true)
+                                                out EvidenceImageEx[] arrayImage, bool downloadingMsg = true)
         {
             CData.Instance.Downloading = true;
-            CLog.Instance.Out(string.Format("[DoDownloadPatternEx]patern={0}, uuids={1}", patern, (uuids == null ? 0 : uuids.Length)));
+            CLog.Instance.Out(string.Format("[DoDownloadPatternEx]patern={0}, uuids={1}", pattern, (uuids == null ? 0 : uuids.Length)));
 
             arrayImage = null;
-            _kcErrCode = this.DownloadListEx(patern, nendoId, uuids, parent, maxGetFileData, out arrayImage, downloadngMgsg);
+            _kcErrCode = this.DownloadListEx(pattern, nendoId, uuids, parent, maxGetFileData, out arrayImage, downloadingMsg);
             CData.Instance.Downloading = false;
             return _kcErrCode;
         }
@@ -168,12 +168,12 @@ namespace Evnevo.EV1
         /// <param name="uuids">UUIDのリスト</param>
         /// <param name="parent">親ウィンドウ</param>
         /// <param name="arrayImage">戻り値配列</param>
-        /// <param name="downloadngMgsg">表示メッセージあり</param>
+        /// <param name="downloadingMsg">表示メッセージあり</param>
         /// <returns>証拠APエラーコード</returns>
-        public KCAMErrCode DoDownloadPatternEx2(E_DOWN_PATTERN patern,
+        public KCAMErrCode DoDownloadPatternEx2(E_DOWN_PATTERN pattern,
                                                 Guid nendoId, Guid[] uuids,
                                                 IWin32Window parent, int maxGetFileData,
-                                                out EvidenceImageEx[] arrayImage, bool downloadngMgsg = true)
+                                                out EvidenceImageEx[] arrayImage, bool downloadingMsg = true)
         {
             arrayImage = new EvidenceImageEx[0];
             if (CData.Instance.Downloading)
@@ -181,13 +181,13 @@ namespace Evnevo.EV1
                 return 0;
             }
             CData.Instance.Downloading = true;
-            CLog.Instance.Out(string.Format("[DoDownloadPatternEx2]patern={0}, uuids={1}", patern, (uuids == null ? 0 : uuids.Length)));
+            CLog.Instance.Out(string.Format("[DoDownloadPatternEx2]patern={0}, uuids={1}", pattern, (uuids == null ? 0 : uuids.Length)));
 
             try
             {
                 Thread worker = new Thread(new ThreadStart(() =>
                 {
-                    DoDownloadPatternEx2Thread(patern, nendoId, uuids, parent, maxGetFileData, downloadngMgsg);
+                    DoDownloadPatternEx2Thread(pattern, nendoId, uuids, parent, maxGetFileData, downloadingMsg);
                 }));
                 _bDownloadEndEx = false;
                 worker.Start();
@@ -212,13 +212,13 @@ namespace Evnevo.EV1
             CData.Instance.Downloading = false;
             return _kcErrCode;
         }
-        public void DoDownloadPatternEx2Thread(E_DOWN_PATTERN patern,
+        public void DoDownloadPatternEx2Thread(E_DOWN_PATTERN pattern,
                                                 Guid nendoId, Guid[] uuids,
                                                 IWin32Window parent, int maxGetFileData,
-                                                bool downloadngMgsg)
+                                                bool downloadingMsg)
         {
             _arrayImageEx = null;
-            _kcErrCode = this.DownloadListEx(patern, nendoId, uuids, parent, maxGetFileData, out _arrayImageEx, downloadngMgsg);
+            _kcErrCode = this.DownloadListEx(pattern, nendoId, uuids, parent, maxGetFileData, out _arrayImageEx, downloadingMsg);
             _bDownloadEndEx = true;
         }
 
@@ -310,7 +310,7 @@ namespace Evnevo.EV1
                                             Guid nendoId, Guid[] uuids, List<NendoUuid> nendoUuids,
                                             int kakunoFlag,
                                             IWin32Window parent, int maxGetFileData,
-                                            out EvidenceImage[] arrayImage, bool downloadngMgsg = true)
+                                            out EvidenceImage[] arrayImage, bool downloadingMsg = true)
         {
             KCAMErrCode ret = KCAMErrCode.EV1_SUCCEEDED;
 
@@ -327,7 +327,7 @@ namespace Evnevo.EV1
             {
                 //ﾀﾞｳﾝﾛｰﾄﾞ中画面を表示する
                 if (((CData.Instance.StartMode == E_START_MODE.VIEWER) || (CData.Instance.StartMode == E_START_MODE.REFER))
-                    & (downloadngMgsg == true))
+                    & (downloadingMsg == true))
                 {
                     _execForm = new FExecute(CComDef.C_MSG_DOWNLOADING);
                     _execForm.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
@@ -353,7 +353,7 @@ namespace Evnevo.EV1
                         CCom.CreateDirectory(downloadTempParentPath, true);
 
                         ret = _kc.DownloadNotattachImage(_token, _data.Uni_c_code, (int)pattern, nendoId.ToString("N"),
-                                                            this.GetAtringList(uuids),
+                                                            this.GetStringList(uuids),
                                                             new List<NendoUuid>(),
                                                             0, downloadTempParentPath, maxGetFileData,
                                                             out arrayImage, out _kcErrMessage);
@@ -385,7 +385,7 @@ namespace Evnevo.EV1
                         break;
                     case E_DOWN_PATTERN.PTN5:
                         ret = _kc.DownloadNotattachImage(_token, _data.Uni_c_code, (int)pattern, nendoId.ToString("N"),
-                                                            this.GetAtringList(uuids), nendoUuids, kakunoFlag,
+                                                            this.GetStringList(uuids), nendoUuids, kakunoFlag,
                                                             downloadPath, 0, 
                                                             out arrayImage, out _kcErrMessage);
                         break;
@@ -399,7 +399,7 @@ namespace Evnevo.EV1
             }
             finally
             {
-                if (((CData.Instance.StartMode == E_START_MODE.VIEWER) || (CData.Instance.StartMode == E_START_MODE.REFER)) & (downloadngMgsg == true))
+                if (((CData.Instance.StartMode == E_START_MODE.VIEWER) || (CData.Instance.StartMode == E_START_MODE.REFER)) & (downloadingMsg == true))
                 {
                     //ﾀﾞｳﾝﾛｰﾄﾞ中画面を閉じる
                     _execForm.Close();
@@ -444,7 +444,7 @@ namespace Evnevo.EV1
         /// Uuidリストを作って返す
         /// </summary>
         /// <returns></returns>
-        private List<string> GetAtringList(Guid[] guids)
+        private List<string> GetStringList(Guid[] guids)
         {
             List<string> list = new List<string>(); 
 
@@ -637,7 +637,7 @@ namespace Evnevo.EV1
         /// 
         /// 詳細ﾀﾞｳﾝﾛｰﾄﾞ
         /// </summary>
-        private KCAMErrCode DownloadListEx(E_DOWN_PATTERN pattern, Guid nendoId, Guid[] uuids, IWin32Window parent, int maxGetFileData, out EvidenceImageEx[] arrayImage, bool downloadngMgsg = true)
+        private KCAMErrCode DownloadListEx(E_DOWN_PATTERN pattern, Guid nendoId, Guid[] uuids, IWin32Window parent, int maxGetFileData, out EvidenceImageEx[] arrayImage, bool downloadingMsg = true)
         {
             EvidenceImageEx[] arrayTemp;
 
@@ -656,7 +656,7 @@ namespace Evnevo.EV1
             {
                 //ﾀﾞｳﾝﾛｰﾄﾞ中画面を表示する
                 if (((CData.Instance.StartMode == E_START_MODE.VIEWER) || (CData.Instance.StartMode == E_START_MODE.REFER))
-                    & (downloadngMgsg == true))
+                    & (downloadingMsg == true))
                 {
                     //DoDownloadPatternEx2では作業スレッドから呼ばれるので、画面はビューアのスレッドで作る
                     _data.Viewer.Invoke((MethodInvoker)delegate
@@ -691,7 +691,7 @@ namespace Evnevo.EV1
                                 CCom.CreateDirectory(downloadTempParentPath, true);
 
                                 ret = _kc.DownloadNotattachImageEx(_token, _data.Uni_c_code, (int)pattern, nendoId.ToString("N"),
-                                                                this.GetAtringList(uuids), 
+                                                                this.GetStringList(uuids), 
                                                                 downloadTempParentPath, maxGetFileData,
                                                                 out arrayTemp, out _kcErrMessage);
 
@@ -748,7 +748,7 @@ namespace Evnevo.EV1
             }
             finally
             {
-                if (((CData.Instance.StartMode == E_START_MODE.VIEWER) || (CData.Instance.StartMode == E_START_MODE.REFER)) & (downloadngMgsg == true))
+                if (((CData.Instance.StartMode == E_START_MODE.VIEWER) || (CData.Instance.StartMode == E_START_MODE.REFER)) & (downloadingMsg == true))
                 {
                     //ﾀﾞｳﾝﾛｰﾄﾞ中画面を閉じる
                     _data.Viewer.Invoke((MethodInvoker)delegate { _execForm.Close(); });
