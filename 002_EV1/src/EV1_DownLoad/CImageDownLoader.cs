@@ -84,12 +84,8 @@ namespace Evnevo.EV1
             bool bProxy = _data.ProxyUse;
             bool bIE = _data.ProxyIEProxy;
             string strHost = _data.ProxyHost;
-            int iPort = 0;
-            int port;
-            if (Int32.TryParse(_data.ProxyPort, out port))
-            {
-                iPort = port;
-            }
+            int iPort;
+            Int32.TryParse(_data.ProxyPort, out iPort);
             string strUser = _data.ProxyUserId;
             string strPass = _data.ProxyPassword;
 
@@ -178,7 +174,7 @@ namespace Evnevo.EV1
             arrayImage = new EvidenceImageEx[0];
             if (CData.Instance.Downloading)
             {
-                return 0;
+                return KCAMErrCode.EV1_SUCCEEDED;
             }
             CData.Instance.Downloading = true;
             CLog.Instance.Out(string.Format("[DoDownloadPatternEx2]patern={0}, uuids={1}", pattern, (uuids == null ? 0 : uuids.Length)));
@@ -421,7 +417,7 @@ namespace Evnevo.EV1
             try
             {
                 _kcErrCode = _kc.RequireStoreState(_token, renkeiInternalCode, require, out status, out _kcErrMessage);
-                if ((KCAMErrCode.EV1_SUCCEEDED == _kcErrCode) && (require == 0))
+                if ((KCAMErrCode.EV1_SUCCEEDED == _kcErrCode) && (require == (int)E_REQUIRE.INQUIRY))
                 {
                     string[] arr = status.Split(',');
                     StoreStatus = Int32.Parse(arr[0]);
