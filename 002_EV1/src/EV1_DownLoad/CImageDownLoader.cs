@@ -81,16 +81,11 @@ namespace Evnevo.EV1
             UserData.UserId = _data.UserId;
             UserData.Password = _data.Password;
 
-            bool bProxy = _data.ProxyUse;
-            bool bIE = _data.ProxyIEProxy;
-            string strHost = _data.ProxyHost;
             int iPort;
             Int32.TryParse(_data.ProxyPort, out iPort);
-            string strUser = _data.ProxyUserId;
-            string strPass = _data.ProxyPassword;
 
             long userUniCd = 0;
-            ret = _kc.Init("Ev1", bProxy, bIE, strHost, iPort, strUser, strPass, out _kcErrMessage);
+            ret = _kc.Init("Ev1", _data.ProxyUse, _data.ProxyIEProxy, _data.ProxyHost, iPort, _data.ProxyUserId, _data.ProxyPassword, out _kcErrMessage);
             if (ret == KCAMErrCode.EV1_SUCCEEDED)
             {
                 ret = _kc.Authenticate(ref UserData, out strToken, ref userUniCd, out _kcErrMessage);
