@@ -28,6 +28,7 @@ namespace Enterprise.Tests
         private const string JPG = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa1";
         private const string PDF = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa2";
         private const string STAMPED = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa3";
+        private const string BROKEN = "bbbbbbbbbbbbbbbbbbbbbbbbbbbbbbb1";
 
         private readonly string _store;
         private readonly Form _viewer;
@@ -105,6 +106,26 @@ namespace Enterprise.Tests
             return log;
         }
 
+        /// <summary>Queues one request to a CTask as Program does and returns the log it writes</summary>
+        private static string RunTask(string request)
+        {
+            int skip = File.Exists(CLog.Instance.LogFile) ? File.ReadAllText(CLog.Instance.LogFile).Length : 0;
+            CTask task = new CTask();
+            task.Start();
+            MSG msg;
+            msg.data = Marshal.StringToHGlobalUni(request);
+            task.AddTask(msg);
+            string log = WaitForLog(CLog.Instance.LogFile, "[" + request.Split('\t')[0] + "]ret=", skip);
+            task.End();
+            return log;
+        }
+
+        /// <summary>A server file named .jpg that is no JPEG: its thumbnail can't be made</summary>
+        private void AddBrokenJpeg()
+        {
+            File.WriteAllText(Path.Combine(_store, "1001", NENDO, BROKEN + "_broken.jpg"), "not a jpeg");
+        }
+
         [Fact]
         public void Start_ProgramRunsItsCommandLineRequestAndLogsTheResult()
         {
@@ -125,14 +146,7 @@ namespace Enterprise.Tests
         [Fact]
         public void Task_RunsQueuedMessageOnTheViewerThroughCViewerAction()
         {
-            int skip = File.Exists(CLog.Instance.LogFile) ? File.ReadAllText(CLog.Instance.LogFile).Length : 0;
-            CTask task = new CTask();
-            task.Start();
-            MSG msg;
-            msg.data = Marshal.StringToHGlobalUni("DoDownloadPattern\tPTN1\t" + NENDO + "\t0\t0");
-            task.AddTask(msg);
-            string log = WaitForLog(CLog.Instance.LogFile, "[DoDownloadPattern]ret=", skip);
-            task.End();
+            string log = RunTask("DoDownloadPattern\tPTN1\t" + NENDO + "\t0\t0");
 
             Assert.Contains("[DoDownloadPattern]ret=EV1_SUCCEEDED() images=[1:" + JPG + "_receipt.jpg, 2:" + PDF + "_doc.pdf, 3:" + STAMPED + "_stamp.jpeg]", log);
             Assert.True(File.Exists(Path.Combine(_downloadPath, CComDef.C_DOWNLOAD_DSSYOHYO_FILE)));
@@ -178,6 +192,10 @@ namespace Enterprise.Tests
             DataRow link = CData.Instance.DsSyohyo.LinkData.Rows.Cast<DataRow>().Single();
             Assert.Equal(new Guid(STAMPED), new Guid((byte[])link["UUID"]));
             Assert.Equal((int)E_SYOHYO_STATUS.DECIDE, link["STATUS"]);
+
+            // 登録に失敗したダウンロードは成功にしない
+            AddBrokenJpeg();
+            Assert.Equal(KCAMErrCode.EV1_FILE_DOWNLOAD_NG, _downloader.DoDownloadPattern(E_DOWN_PATTERN.PTN1, new Guid(NENDO), new[] { new Guid(BROKEN) }, null, 0, _viewer, 0, out images));
         }
 
         [Fact]
@@ -227,6 +245,10 @@ namespace Enterprise.Tests
 
             // PTN3にUUIDがないと作業スレッドで例外になる：プロセスを落とさずエラーで返す
             Assert.Equal(KCAMErrCode.EV1_FILE_DOWNLOAD_NG, _downloader.DoDownloadPatternEx(E_DOWN_PATTERN.PTN3, new Guid(NENDO), null, _viewer, 0, out images));
+
+            // 登録に失敗した詳細ダウンロードは成功にしない
+            AddBrokenJpeg();
+            Assert.Equal(KCAMErrCode.EV1_FILE_DOWNLOAD_NG, _downloader.DoDownloadPatternEx(E_DOWN_PATTERN.PTN1, new Guid(NENDO), new[] { new Guid(BROKEN) }, _viewer, 0, out images));
         }
 
         [Fact]
@@ -312,6 +334,11 @@ namespace Enterprise.Tests
             _downloader.DoDownloadPattern(E_DOWN_PATTERN.PTN1, new Guid(NENDO), null, null, 0, _viewer, 0, out images);
             Assert.True(Directory.Exists(_downloadPath));
 
+            // 認証できず削除しなかった要求では、登録を消さない
+            CData.Instance.Password = "wrong";
+            Assert.Contains("[DeleteFile]ret=EV1_AUTH_NG", RunTask("DeleteFile"));
+            Assert.Equal(3, CData.Instance.DsSyohyo.DaImage.Rows.Count);
+
             Assert.True(_downloader.DeleteFile());
             Assert.False(Directory.Exists(_downloader.GetDownloadBasePath()));
         }
@@ -319,9 +346,11 @@ namespace Enterprise.Tests
         [Fact]
         public void SaveSyohyoData_IsReadBackByGetSyohyoData()
         {
+            // ダウンロード前は保存先がない：保存できなかったことを返す
+            Assert.False(_downloader.SaveSyohyoData(CData.Instance.DsSyohyo));
             EvidenceImage[] images;
             _downloader.DoDownloadPattern(E_DOWN_PATTERN.PTN1, new Guid(NENDO), null, null, 0, _viewer, 0, out images);
-            _downloader.SaveSyohyoData(CData.Instance.DsSyohyo);
+            Assert.True(_downloader.SaveSyohyoData(CData.Instance.DsSyohyo));
 
             DsSyohyo ds = new DsSyohyo();
             _downloader.GetSyohyoData(ds);

@@ -47,8 +47,8 @@ namespace Evnevo.EV1
 
                 if (request[0] == "DeleteFile")
                 {
-                    // 証憑データのファイルも消えたので、登録も消す
-                    CData.Instance.DsSyohyo.Clear();
+                    // 証憑データのファイルも消えたときだけ、登録も消す
+                    if (result == "result=True") CData.Instance.DsSyohyo.Clear();
                 }
                 else
                 {

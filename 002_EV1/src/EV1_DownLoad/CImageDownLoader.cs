@@ -352,7 +352,7 @@ namespace Evnevo.EV1
                         if (ret == KCAMErrCode.EV1_SUCCEEDED) 
                         {
                             CCom.CopyFiles(downloadTempParentPath, downloadPath);
-                            SetImageInfo(arrayImage);
+                            ret = SetImageInfo(arrayImage);
 
                             if (pattern == E_DOWN_PATTERN.PTN3)
                             {
@@ -469,7 +469,7 @@ namespace Evnevo.EV1
         /// <summary>
         /// ダウンロードした証拠情報を証拠登録用ﾃｰﾌﾞﾙに登録し、ｻﾑﾈｲﾙ画像ﾌｧｲﾙ- を作成する
         /// </summary>
-        private void SetImageInfo(EvidenceImage[] arrayImage)
+        private KCAMErrCode SetImageInfo(EvidenceImage[] arrayImage)
         {
             try
             {
@@ -519,10 +519,12 @@ namespace Evnevo.EV1
             catch (Exception ex)
             {
                 CLog.Instance.OutErrorMsg(System.Reflection.MethodBase.GetCurrentMethod().Name, ex);
+                return KCAMErrCode.EV1_FILE_DOWNLOAD_NG;
             }
+            return KCAMErrCode.EV1_SUCCEEDED;
         }
 
-        public void SaveSyohyoData(SyohyoData.DsSyohyo ds)
+        public bool SaveSyohyoData(SyohyoData.DsSyohyo ds)
         {
             try
             {
@@ -532,7 +534,9 @@ namespace Evnevo.EV1
             catch (Exception ex)
             {
                 CLog.Instance.OutErrorMsg(System.Reflection.MethodBase.GetCurrentMethod().Name, ex);
+                return false;
             }
+            return true;
         }
 
         public void GetSyohyoData(SyohyoData.DsSyohyo ds)
@@ -689,7 +693,7 @@ namespace Evnevo.EV1
                                 if (ret == KCAMErrCode.EV1_SUCCEEDED)
                                 {
                                     CCom.CopyFiles(downloadTempParentPath, downloadPath);
-                                    SetImageInfo(arrayTemp);
+                                    ret = SetImageInfo(arrayTemp);
 
                                     if (pattern == E_DOWN_PATTERN.PTN3)
                                     {
@@ -753,7 +757,7 @@ namespace Evnevo.EV1
         /// <summary>
         /// ダウンロードした証拠情報を証拠登録用ﾃｰﾌﾞﾙに登録し、ｻﾑﾈｲﾙ画像ﾌｧｲﾙ- を作成する
         /// </summary>
-        private void SetImageInfo(EvidenceImageEx[] arrayImage)
+        private KCAMErrCode SetImageInfo(EvidenceImageEx[] arrayImage)
         {
             try
             {
@@ -803,7 +807,9 @@ namespace Evnevo.EV1
             catch (Exception ex)
             {
                 CLog.Instance.OutErrorMsg(System.Reflection.MethodBase.GetCurrentMethod().Name, ex);
+                return KCAMErrCode.EV1_FILE_DOWNLOAD_NG;
             }
+            return KCAMErrCode.EV1_SUCCEEDED;
         }
 
         #endregion
